@@ -800,9 +800,11 @@ namespace MelneLio
                 DialogResult result = open.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    // The current list is replaced without a save prompt.
-                    pList = new Playlist();
-                    pList.Load(open.FileName);
+                    // The current list is replaced without a save prompt, once the new one has
+                    // loaded.
+                    Playlist playlist = new Playlist();
+                    playlist.Load(open.FileName);
+                    pList = playlist;
                     updateTreeView();
                     updateScrollMessage();
                     WelcomPanel.Hide();
@@ -815,7 +817,6 @@ namespace MelneLio
             catch (Exception)
             {
                 // Any failure while loading or displaying is reported as an unsupported playlist.
-                // By then pList has already been replaced by the new, possibly partial, list.
                 MessageBox.Show("Playlist not supported in this version. Please create new play list.", "Error",
                       MessageBoxButtons.OK, MessageBoxIcon.Error);
             }              
@@ -847,10 +848,10 @@ namespace MelneLio
                 DialogResult result = MessageBox.Show("Do you want to save the current list to the disk before you quite the application?", "Message", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
                 {
-                    // After Yes, only the save dialog is shown; this handler does not close the
-                    // form.
+                    // After Yes, the save dialog is shown, then the form closes.
                     SaveToDisk saveToDisk = new SaveToDisk(this, pList);
                     saveToDisk.ShowDialog();                   
+                    this.CloseWithoutSave();
                 }
                 else
                 {                    
@@ -894,6 +895,7 @@ namespace MelneLio
                 {
                    SaveToDisk saveToDisk = new SaveToDisk(this, pList);
                    saveToDisk.ShowDialog();                    
+                   this.CloseWithoutSave();
                 }
                 else
                 {
