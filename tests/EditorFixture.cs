@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace MelneLio.Tests
+{
+    /// <summary>
+    /// A shown MainForm, as Program.Main starts it, and a folder of media files.
+    /// </summary>
+    public class EditorFixture
+    {
+        protected MainForm main;
+        protected string folder;
+
+        [SetUp]
+        public void OpenEditor()
+        {
+            folder = Path.Combine(Path.GetTempPath(), "MelneLio.Tests." + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            foreach (string name in new string[] { "promo.jpg", "song.mp3", "clip.avi" })
+            {
+                File.WriteAllText(Media(name), "media " + name);
+            }
+            main = new MainForm();
+            main.Show();
+        }
+
+        [TearDown]
+        public void CloseEditor()
+        {
+            if (!main.IsDisposed)
+            {
+                main.CloseWithoutSave();
+            }
+            main.Dispose();
+            Directory.Delete(folder, true);
+        }
+
+        protected string Media(string name)
+        {
+            return Path.Combine(folder, name);
+        }
+
+        protected TreeView Tree
+        {
+            get { return Modal.Find<TreeView>(main, "treeView1"); }
+        }
+
+        protected TreeNode ScheduleNode(int index)
+        {
+            return Tree.Nodes[0].Nodes[index];
+        }
+
+        /// <summary>
+        /// File > New, then a schedule "Morning" from 08:00 to 12:00 through AddSchedule.
+        /// </summary>
+        protected void NewListWithSchedule()
+        {
+            Modal.Click(main, "button3");
+            Modal.Run(() => Modal.Click(main, "AddSchedule"), dialog =>
+            {
+                Modal.Find<TextBox>(dialog, "txtName").Text = "Morning";
+                Modal.Find<DateTimePicker>(dialog, "dtpStart").Value = DateTime.Today.AddHours(8);
+                Modal.Find<DateTimePicker>(dialog, "dtpEnd").Value = DateTime.Today.AddHours(12);
+                Modal.Click(dialog, "btnOK");
+            });
+        }
+
+        /// <summary>
+        /// Clicks an Add button of Step2 with the first schedule selected, and fills its dialog.
+        /// </summary>
+        protected void AddItem(string button, string fileName, string numberBox, int number)
+        {
+            Tree.SelectedNode = ScheduleNode(0);
+            Modal.Run(() => Modal.Click(main, button), dialog =>
+            {
+                Assert.AreEqual("Morning", Modal.Find<ComboBox>(dialog, "cbSchedule").SelectedItem);
+                Modal.Find<TextBox>(dialog, "txtFile").Text = Media(fileName);
+                Modal.Find<NumericUpDown>(dialog, numberBox).Value = number;
+                Modal.Click(dialog, "btnOK");
+            });
+        }
+    }
+}
