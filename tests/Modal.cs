@@ -14,18 +14,14 @@ namespace MelneLio.Tests
     {
         public static List<Form> Run(Action action, params Action<Form>[] steps)
         {
-            List<Form> seen = new List<Form>();
-            foreach (Form form in Application.OpenForms)
-            {
-                seen.Add(form);
-            }
+            List<Form> seen = new List<Form>(OpenForms());
             List<Form> opened = new List<Form>();
             Exception failure = null;
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate
             {
-                foreach (Form form in new List<Form>(OpenForms()))
+                foreach (Form form in OpenForms())
                 {
                     if (seen.Contains(form) || !form.Visible)
                     {
@@ -80,12 +76,12 @@ namespace MelneLio.Tests
             return opened;
         }
 
-        private static IEnumerable<Form> OpenForms()
+        // A copy, which a window that opens or closes meanwhile does not change.
+        private static Form[] OpenForms()
         {
-            foreach (Form form in Application.OpenForms)
-            {
-                yield return form;
-            }
+            Form[] forms = new Form[Application.OpenForms.Count];
+            ((System.Collections.ICollection)Application.OpenForms).CopyTo(forms, 0);
+            return forms;
         }
 
         /// <summary>
