@@ -402,7 +402,7 @@ namespace MelneLio
                     {
                         // The removed node keeps its Text, so the schedule name can still be read
                         // after it leaves the tree.
-                        treeView1.Nodes.Remove(selectedNode);
+                        selectedNode.Remove();
                         string name = selectedNode.Text;
                         int scheure = name.IndexOf("Schedule Name:") + 14;
                         int end = name.IndexOf("Start Time") - scheure;
@@ -426,7 +426,7 @@ namespace MelneLio
                             string scheuleName = sname.Substring(scheure, end);
                             scheuleName = scheuleName.Trim();
 
-                            treeView1.Nodes.Remove(selectedNode);
+                            selectedNode.Remove();
                             string fullname = "";
                             int begin = -1;
                             int length = -1;
@@ -680,7 +680,7 @@ namespace MelneLio
                     " Do you want to continue?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                     if (msgResult == DialogResult.Yes)
                     {
-                        treeView1.Nodes.Remove(selectedNode);
+                        selectedNode.Remove();
                         string name = selectedNode.Text;
                         int scheure = name.IndexOf("Schedule Name:") + 14;
                         int end = name.IndexOf("Start Time") - scheure;
@@ -701,7 +701,7 @@ namespace MelneLio
                         string scheuleName = sname.Substring(scheure, end);
                         scheuleName = scheuleName.Trim();
 
-                        treeView1.Nodes.Remove(selectedNode);
+                        selectedNode.Remove();
 
                         string fullname = "";
                         int begin = -1;
@@ -794,9 +794,9 @@ namespace MelneLio
             try
             {
                 OpenFileDialog open = new OpenFileDialog();
-                // Only files named Playlist.xml are offered, which is the name SavetoXmlFile
+                // Only files named PlayList.xml are offered, which is the name SavetoXmlFile
                 // writes.
-                open.Filter = "Playlist Files (Playlist.xml)|Playlist.xml";
+                open.Filter = "Playlist Files (PlayList.xml)|PlayList.xml";
                 DialogResult result = open.ShowDialog();
                 if (result == DialogResult.OK)
                 {

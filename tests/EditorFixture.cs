@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -50,6 +51,23 @@ namespace MelneLio.Tests
         protected TreeNode ScheduleNode(int index)
         {
             return Tree.Nodes[0].Nodes[index];
+        }
+
+        /// <summary>
+        /// A right mouse button pressed on the node, which selects it and opens its context menu.
+        /// </summary>
+        protected void RightClick(TreeNode node)
+        {
+            MethodInfo onMouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            onMouseDown.Invoke(Tree, new object[] { new MouseEventArgs(MouseButtons.Right, 1, node.Bounds.X + 5, node.Bounds.Y + 5, 0) });
+        }
+
+        /// <summary>
+        /// A context menu item, which the menu holds rather than the form's controls.
+        /// </summary>
+        protected ToolStripItem MenuItem(string name)
+        {
+            return (ToolStripItem)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
         }
 
         /// <summary>

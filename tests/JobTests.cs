@@ -166,6 +166,23 @@ namespace MelneLio.Tests
         }
 
         [Test]
+        public void DeleteAnItemThenItsScheduleFromTheirMenus()
+        {
+            NewListWithSchedule();
+            AddItem("AddMp3", "song.mp3", "nudVolume", 40);
+
+            RightClick(ScheduleNode(0).Nodes[0]);
+            MenuItem("deleteToolStripMenuItem").PerformClick();
+            Assert.AreEqual(0, ScheduleNode(0).Nodes.Count);
+            Assert.IsNull(main.pList.FindItem("song.mp3"));
+
+            RightClick(ScheduleNode(0));
+            Modal.Run(() => MenuItem("deleteToolStripMenuItem1").PerformClick(), Modal.Answer(DialogResult.Yes));
+            Assert.AreEqual(0, Tree.Nodes[0].Nodes.Count);
+            Assert.AreEqual(0, main.pList.ScheduleList.Count);
+        }
+
+        [Test]
         public void MoveAnItemUpAndDown()
         {
             NewListWithSchedule();
