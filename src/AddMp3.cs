@@ -14,10 +14,10 @@ namespace MelneLio
             cbSchedule.SelectedItem = scheduleName;
         }
 
-        public AddMp3(MainForm mainForm, Playlist pList, string fileName)
+        public AddMp3(MainForm mainForm, Playlist pList, string scheduleName, string fileName)
             : this(mainForm, pList)
         {
-            EditItem(fileName);
+            EditItem(scheduleName, fileName);
             nudVolume.Value = item.Volume;
         }
 

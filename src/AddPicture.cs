@@ -14,10 +14,10 @@ namespace MelneLio
             cbSchedule.SelectedItem = scheduleName;
         }
 
-        public AddPicture(MainForm mainForm, Playlist pList, string fileName)
+        public AddPicture(MainForm mainForm, Playlist pList, string scheduleName, string fileName)
             : this(mainForm, pList)
         {
-            EditItem(fileName);
+            EditItem(scheduleName, fileName);
             nudInterval.Value = item.Interval;
             nudMode.Value = item.ImageSwitchMode;
         }

@@ -14,10 +14,10 @@ namespace MelneLio
             cbSchedule.SelectedItem = scheduleName;
         }
 
-        public AddVideo(MainForm mainForm, Playlist pList, string fileName)
+        public AddVideo(MainForm mainForm, Playlist pList, string scheduleName, string fileName)
             : this(mainForm, pList)
         {
-            EditItem(fileName);
+            EditItem(scheduleName, fileName);
             nudVolume.Value = item.Volume;
             nudRepeat.Value = item.Repeat;
         }

@@ -34,12 +34,12 @@ namespace MelneLio
         }
 
         /// <summary>
-        /// Opens the dialog on the item with this file name, which OK then changes where it
-        /// stands.
+        /// Opens the dialog on the item with this file name in the named schedule, which OK then
+        /// changes where it stands.
         /// </summary>
-        protected void EditItem(string fileName)
+        protected void EditItem(string scheduleName, string fileName)
         {
-            item = pList.FindItem(fileName);
+            item = pList.FindItem(scheduleName, fileName);
             cbSchedule.SelectedItem = item.ScheduleName;
             cbSchedule.Enabled = false;
             txtFile.Text = item.FilePath;

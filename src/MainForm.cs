@@ -337,6 +337,10 @@ namespace MelneLio
                 else
                     if (level == 2)
                     {
+                        // The item is edited in the schedule of its parent node.
+                        string sname = selectedNode.Parent.Text;
+                        int scheure = sname.IndexOf("Schedule Name:") + 14;
+                        string scheuleName = sname.Substring(scheure, sname.IndexOf("Start Time") - scheure).Trim();
                         if (name.Contains("Picture Name"))
                         {
                             // 13 is the length of "Picture Name:". The name runs up to "Interval",
@@ -345,7 +349,7 @@ namespace MelneLio
                             int end = name.IndexOf("Interval") - pixure;
                             string pixureName = name.Substring(pixure, end);
                             pixureName = pixureName.Trim();
-                            AddPicture addPicture = new AddPicture(this, pList, pixureName);
+                            AddPicture addPicture = new AddPicture(this, pList, scheuleName, pixureName);
                             addPicture.ShowDialog();
                         }
                         else if (name.Contains("Mp3 Name"))
@@ -356,7 +360,7 @@ namespace MelneLio
                             int end = name.IndexOf("Volume") - mp3;
                             string mp3Name = name.Substring(mp3, end);
                             mp3Name = mp3Name.Trim();
-                            AddMp3 addMp3 = new AddMp3(this, pList, mp3Name);
+                            AddMp3 addMp3 = new AddMp3(this, pList, scheuleName, mp3Name);
                             addMp3.ShowDialog();
                         }
                         else if (name.Contains("Video Name"))
@@ -377,7 +381,7 @@ namespace MelneLio
                                     videoName = name.Substring(video);
                                 }
                                 videoName = videoName.Trim();
-                                AddVideo addVideo = new AddVideo(this,pList,videoName);
+                                AddVideo addVideo = new AddVideo(this,pList,scheuleName,videoName);
                                 addVideo.ShowDialog();
                             }
                     }
@@ -791,9 +795,9 @@ namespace MelneLio
 
         private void load()
         {
+            OpenFileDialog open = new OpenFileDialog();
             try
             {
-                OpenFileDialog open = new OpenFileDialog();
                 // Only files named PlayList.xml are offered, which is the name SavetoXmlFile
                 // writes.
                 open.Filter = "Playlist Files (PlayList.xml)|PlayList.xml";
@@ -810,7 +814,6 @@ namespace MelneLio
                     WelcomPanel.Hide();
                     contentPanel.Show();
 
-                    open.Dispose();
                     menuStrip1.Show();
                 }
             }
@@ -819,7 +822,11 @@ namespace MelneLio
                 // Any failure while loading or displaying is reported as an unsupported playlist.
                 MessageBox.Show("Playlist not supported in this version. Please create new play list.", "Error",
                       MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }              
+            }
+            finally
+            {
+                open.Dispose();
+            }
                       
         }
 
@@ -1080,10 +1087,12 @@ namespace MelneLio
                     }
                     if (fullname != "")
                     {
-                        // The item is found by file name across the whole playlist, not through
-                        // the parent node. Its schedule is found through item.ScheduleName.
-                        Item item = pList.FindItem(fullname);
-                        Schedule schedule = pList.FindSchedule(item.ScheduleName);
+                        // The item is found by file name in the schedule of its parent node.
+                        string sname = selectedNode.Parent.Text;
+                        int scheure = sname.IndexOf("Schedule Name:") + 14;
+                        string scheuleName = sname.Substring(scheure, sname.IndexOf("Start Time") - scheure).Trim();
+                        Item item = pList.FindItem(scheuleName, fullname);
+                        Schedule schedule = pList.FindSchedule(scheuleName);
                         int pos = schedule.ItemList.IndexOf(item);
                         // if the pos==0, not move
                         if (pos > 0)
@@ -1157,8 +1166,11 @@ namespace MelneLio
                     }
                     if (fullname != "")
                     {
-                        Item item = pList.FindItem(fullname);
-                        Schedule schedule = pList.FindSchedule(item.ScheduleName);
+                        string sname = selectedNode.Parent.Text;
+                        int scheure = sname.IndexOf("Schedule Name:") + 14;
+                        string scheuleName = sname.Substring(scheure, sname.IndexOf("Start Time") - scheure).Trim();
+                        Item item = pList.FindItem(scheuleName, fullname);
+                        Schedule schedule = pList.FindSchedule(scheuleName);
                         int pos = schedule.ItemList.IndexOf(item);
                         // if the pos is the last one, not move
                         if (pos < schedule.ItemList.Count-1)

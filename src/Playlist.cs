@@ -56,6 +56,25 @@ namespace MelneLio
             return null;
         }
 
+        /// <summary>
+        /// The first item with this file name in the named schedule, or null.
+        /// </summary>
+        public Item FindItem(string scheduleName, string fileName)
+        {
+            Schedule schedule = FindSchedule(scheduleName);
+            if (schedule != null)
+            {
+                foreach (Item item in schedule.ItemList)
+                {
+                    if (item.FileName == fileName)
+                    {
+                        return item;
+                    }
+                }
+            }
+            return null;
+        }
+
         public void removeSchedule(string scheduleName)
         {
             scheduleList.Remove(FindSchedule(scheduleName));

@@ -76,24 +76,33 @@ namespace MelneLio.Tests
         protected void NewListWithSchedule()
         {
             Modal.Click(main, "button3");
+            AddSchedule("Morning", 8, 12);
+        }
+
+        /// <summary>
+        /// A schedule added through AddSchedule, from and to these whole hours.
+        /// </summary>
+        protected void AddSchedule(string name, int startHour, int endHour)
+        {
             Modal.Run(() => Modal.Click(main, "AddSchedule"), dialog =>
             {
-                Modal.Find<TextBox>(dialog, "txtName").Text = "Morning";
-                Modal.Find<DateTimePicker>(dialog, "dtpStart").Value = DateTime.Today.AddHours(8);
-                Modal.Find<DateTimePicker>(dialog, "dtpEnd").Value = DateTime.Today.AddHours(12);
+                Modal.Find<TextBox>(dialog, "txtName").Text = name;
+                Modal.Find<DateTimePicker>(dialog, "dtpStart").Value = DateTime.Today.AddHours(startHour);
+                Modal.Find<DateTimePicker>(dialog, "dtpEnd").Value = DateTime.Today.AddHours(endHour);
                 Modal.Click(dialog, "btnOK");
             });
         }
 
         /// <summary>
-        /// Clicks an Add button of Step2 with the first schedule selected, and fills its dialog.
+        /// Clicks an Add button of Step2 with a schedule, the first unless named, selected, and
+        /// fills its dialog.
         /// </summary>
-        protected void AddItem(string button, string fileName, string numberBox, int number)
+        protected void AddItem(string button, string fileName, string numberBox, int number, int schedule = 0)
         {
-            Tree.SelectedNode = ScheduleNode(0);
+            Tree.SelectedNode = ScheduleNode(schedule);
             Modal.Run(() => Modal.Click(main, button), dialog =>
             {
-                Assert.AreEqual("Morning", Modal.Find<ComboBox>(dialog, "cbSchedule").SelectedItem);
+                Assert.AreEqual(((Schedule)main.pList.ScheduleList[schedule]).ScheduleName, Modal.Find<ComboBox>(dialog, "cbSchedule").SelectedItem);
                 Modal.Find<TextBox>(dialog, "txtFile").Text = Media(fileName);
                 Modal.Find<NumericUpDown>(dialog, numberBox).Value = number;
                 Modal.Click(dialog, "btnOK");

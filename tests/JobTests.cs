@@ -146,6 +146,18 @@ namespace MelneLio.Tests
             });
             Assert.AreEqual("Picture Name:promo.jpg  Interval:15s  Picture Switch Mode:0", ScheduleNode(0).Nodes[0].Text);
             Assert.AreEqual(1, main.pList.FindSchedule("Evening").ItemList.Count);
+
+            // The same file in a second schedule is edited there.
+            AddSchedule("Night", 18, 22);
+            AddItem("AddPicture", "promo.jpg", "nudInterval", 8, 1);
+            Tree.SelectedNode = ScheduleNode(1).Nodes[0];
+            Modal.Run(() => Modal.Click(main, "Edit"), dialog =>
+            {
+                Assert.AreEqual("Night", Modal.Find<ComboBox>(dialog, "cbSchedule").SelectedItem);
+                Modal.Find<NumericUpDown>(dialog, "nudInterval").Value = 20;
+                Modal.Click(dialog, "btnOK");
+            });
+            Assert.AreEqual("Picture Name:promo.jpg  Interval:20s  Picture Switch Mode:0", ScheduleNode(1).Nodes[0].Text);
         }
 
         [Test]
@@ -197,6 +209,18 @@ namespace MelneLio.Tests
 
             Modal.Click(main, "down");
             StringAssert.StartsWith("Video Name:clip.avi", ScheduleNode(0).Nodes[1].Text);
+            Assert.AreEqual("clip.avi", ((Item)schedule.ItemList[1]).FileName);
+
+            // The same two files in a second schedule move there, and only there.
+            AddSchedule("Evening", 18, 22);
+            AddItem("AddMp3", "song.mp3", "nudVolume", 40, 1);
+            AddItem("AddVideo", "clip.avi", "nudVolume", 70, 1);
+            Schedule evening = main.pList.FindSchedule("Evening");
+            Tree.SelectedNode = ScheduleNode(1).Nodes[1];
+            Modal.Click(main, "Up");
+            Assert.AreEqual("clip.avi", ((Item)evening.ItemList[0]).FileName);
+            Modal.Click(main, "down");
+            Assert.AreEqual("clip.avi", ((Item)evening.ItemList[1]).FileName);
             Assert.AreEqual("clip.avi", ((Item)schedule.ItemList[1]).FileName);
         }
 
