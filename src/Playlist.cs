@@ -82,17 +82,10 @@ namespace MelneLio
 
         public void removeItem(string scheduleName, string fileName)
         {
-            Schedule schedule = FindSchedule(scheduleName);
-            if (schedule != null)
+            Item item = FindItem(scheduleName, fileName);
+            if (item != null)
             {
-                foreach (Item item in schedule.ItemList)
-                {
-                    if (item.FileName == fileName)
-                    {
-                        schedule.ItemList.Remove(item);
-                        return;
-                    }
-                }
+                FindSchedule(scheduleName).ItemList.Remove(item);
             }
         }
 
