@@ -324,14 +324,14 @@ namespace MelneLio
                 if (level == 1)
                 {
                     // "Schedule Name:" is 14 characters long, so this is where the name starts.
-                    // With "Schedule Name:Morning  Start Time:08:00  End Time:12:00", scheure is
+                    // With "Schedule Name:Morning  Start Time:08:00  End Time:12:00", nameStart is
                     // 14 and IndexOf("Start Time") is 23. The 9 characters "Morning  " are cut out
                     // and trimmed to "Morning".
-                    int scheure = name.IndexOf("Schedule Name:")+14;
-                    int end = name.IndexOf("Start Time") - scheure;
-                    string scheuleName = name.Substring(scheure, end);
-                    scheuleName = scheuleName.Trim();
-                    AddSchedule addSchedule = new AddSchedule(this, pList, scheuleName);
+                    int nameStart = name.IndexOf("Schedule Name:")+14;
+                    int nameLength = name.IndexOf("Start Time") - nameStart;
+                    string scheduleName = name.Substring(nameStart, nameLength);
+                    scheduleName = scheduleName.Trim();
+                    AddSchedule addSchedule = new AddSchedule(this, pList, scheduleName);
                     addSchedule.ShowDialog();
                 }
                 else
@@ -339,17 +339,17 @@ namespace MelneLio
                     {
                         // The item is edited in the schedule of its parent node.
                         string sname = selectedNode.Parent.Text;
-                        int scheure = sname.IndexOf("Schedule Name:") + 14;
-                        string scheuleName = sname.Substring(scheure, sname.IndexOf("Start Time") - scheure).Trim();
+                        int nameStart = sname.IndexOf("Schedule Name:") + 14;
+                        string scheduleName = sname.Substring(nameStart, sname.IndexOf("Start Time") - nameStart).Trim();
                         if (name.Contains("Picture Name"))
                         {
                             // 13 is the length of "Picture Name:". The name runs up to "Interval",
                             // and Trim drops the two separator spaces.
-                            int pixure = name.IndexOf("Picture Name:") + 13; ;
-                            int end = name.IndexOf("Interval") - pixure;
-                            string pixureName = name.Substring(pixure, end);
-                            pixureName = pixureName.Trim();
-                            AddPicture addPicture = new AddPicture(this, pList, scheuleName, pixureName);
+                            int picture = name.IndexOf("Picture Name:") + 13;
+                            int nameLength = name.IndexOf("Interval") - picture;
+                            string pictureName = name.Substring(picture, nameLength);
+                            pictureName = pictureName.Trim();
+                            AddPicture addPicture = new AddPicture(this, pList, scheduleName, pictureName);
                             addPicture.ShowDialog();
                         }
                         else if (name.Contains("Mp3 Name"))
@@ -357,10 +357,10 @@ namespace MelneLio
                             // 9 is the length of "Mp3 Name:". The name runs up to the first
                             // "Volume".
                             int mp3 = name.IndexOf("Mp3 Name:") + 9;
-                            int end = name.IndexOf("Volume") - mp3;
-                            string mp3Name = name.Substring(mp3, end);
+                            int nameLength = name.IndexOf("Volume") - mp3;
+                            string mp3Name = name.Substring(mp3, nameLength);
                             mp3Name = mp3Name.Trim();
-                            AddMp3 addMp3 = new AddMp3(this, pList, scheuleName, mp3Name);
+                            AddMp3 addMp3 = new AddMp3(this, pList, scheduleName, mp3Name);
                             addMp3.ShowDialog();
                         }
                         else if (name.Contains("Video Name"))
@@ -369,19 +369,19 @@ namespace MelneLio
                                 // updateTreeView always contain " Volume:". Without it, the name
                                 // runs to the end of the text.
                                 int video = name.IndexOf("Video Name:") + 11;
-                                int end = name.Length;
+                                int nameLength = name.Length;
                                 string videoName = "";
                                 if (name.Contains(" Volume:"))
                                 {
-                                    end = name.IndexOf(" Volume:") - video;
-                                    videoName = name.Substring(video, end);
+                                    nameLength = name.IndexOf(" Volume:") - video;
+                                    videoName = name.Substring(video, nameLength);
                                 }
                                 else
                                 {
                                     videoName = name.Substring(video);
                                 }
                                 videoName = videoName.Trim();
-                                AddVideo addVideo = new AddVideo(this,pList,scheuleName,videoName);
+                                AddVideo addVideo = new AddVideo(this,pList,scheduleName,videoName);
                                 addVideo.ShowDialog();
                             }
                     }
@@ -408,11 +408,11 @@ namespace MelneLio
                         // after it leaves the tree.
                         selectedNode.Remove();
                         string name = selectedNode.Text;
-                        int scheure = name.IndexOf("Schedule Name:") + 14;
-                        int end = name.IndexOf("Start Time") - scheure;
-                        string scheuleName = name.Substring(scheure, end);
-                        scheuleName = scheuleName.Trim();
-                        pList.removeSchedule(scheuleName);
+                        int nameStart = name.IndexOf("Schedule Name:") + 14;
+                        int nameLength = name.IndexOf("Start Time") - nameStart;
+                        string scheduleName = name.Substring(nameStart, nameLength);
+                        scheduleName = scheduleName.Trim();
+                        pList.removeSchedule(scheduleName);
                     }
                 }
                 else
@@ -425,10 +425,10 @@ namespace MelneLio
                             // node no longer has a Parent.
                             TreeNode parent = selectedNode.Parent;
                             string sname = parent.Text;
-                            int scheure = sname.IndexOf("Schedule Name:") + 14;
-                            int end = sname.IndexOf("Start Time") - scheure;
-                            string scheuleName = sname.Substring(scheure, end);
-                            scheuleName = scheuleName.Trim();
+                            int nameStart = sname.IndexOf("Schedule Name:") + 14;
+                            int nameLength = sname.IndexOf("Start Time") - nameStart;
+                            string scheduleName = sname.Substring(nameStart, nameLength);
+                            scheduleName = scheduleName.Trim();
 
                             selectedNode.Remove();
                             string fullname = "";
@@ -467,7 +467,7 @@ namespace MelneLio
                             }
                             // The model entry is matched only by schedule name and file name as
                             // cut from the labels.
-                            pList.removeItem(scheuleName, fullname);
+                            pList.removeItem(scheduleName, fullname);
                         }
                     }
             }
@@ -589,11 +589,11 @@ namespace MelneLio
                 string name = selectedNode.Text;
                 if (name.Contains("Schedule Name:"))
                 {
-                    int scheure = name.IndexOf("Schedule Name:") + 14;
-                    int end = name.IndexOf("Start Time") - scheure;
-                    string scheuleName = name.Substring(scheure, end);
-                    scheuleName = scheuleName.Trim();
-                    AddPicture addPicture = new AddPicture(this, pList, scheuleName, true);
+                    int nameStart = name.IndexOf("Schedule Name:") + 14;
+                    int nameLength = name.IndexOf("Start Time") - nameStart;
+                    string scheduleName = name.Substring(nameStart, nameLength);
+                    scheduleName = scheduleName.Trim();
+                    AddPicture addPicture = new AddPicture(this, pList, scheduleName, true);
                     addPicture.ShowDialog();
                 }
             }
@@ -617,11 +617,11 @@ namespace MelneLio
                 string name = selectedNode.Text;
                 if (name.Contains("Schedule Name:"))
                 {
-                    int scheure = name.IndexOf("Schedule Name:") + 14;
-                    int end = name.IndexOf("Start Time") - scheure;
-                    string scheuleName = name.Substring(scheure, end);
-                    scheuleName = scheuleName.Trim();
-                    AddMp3 addMp3 = new AddMp3(this, pList, scheuleName, true);
+                    int nameStart = name.IndexOf("Schedule Name:") + 14;
+                    int nameLength = name.IndexOf("Start Time") - nameStart;
+                    string scheduleName = name.Substring(nameStart, nameLength);
+                    scheduleName = scheduleName.Trim();
+                    AddMp3 addMp3 = new AddMp3(this, pList, scheduleName, true);
                     addMp3.ShowDialog();
                 }
             }
@@ -645,11 +645,11 @@ namespace MelneLio
                 string name = selectedNode.Text;
                 if (name.Contains("Schedule Name:"))
                 {
-                    int scheure = name.IndexOf("Schedule Name:") + 14;
-                    int end = name.IndexOf("Start Time") - scheure;
-                    string scheuleName = name.Substring(scheure, end);
-                    scheuleName = scheuleName.Trim();
-                    AddVideo addVideo = new AddVideo(this, pList, scheuleName, true);
+                    int nameStart = name.IndexOf("Schedule Name:") + 14;
+                    int nameLength = name.IndexOf("Start Time") - nameStart;
+                    string scheduleName = name.Substring(nameStart, nameLength);
+                    scheduleName = scheduleName.Trim();
+                    AddVideo addVideo = new AddVideo(this, pList, scheduleName, true);
                     addVideo.ShowDialog();
                 }
             }
@@ -686,11 +686,11 @@ namespace MelneLio
                     {
                         selectedNode.Remove();
                         string name = selectedNode.Text;
-                        int scheure = name.IndexOf("Schedule Name:") + 14;
-                        int end = name.IndexOf("Start Time") - scheure;
-                        string scheuleName = name.Substring(scheure, end);
-                        scheuleName = scheuleName.Trim();
-                        pList.removeSchedule(scheuleName);
+                        int nameStart = name.IndexOf("Schedule Name:") + 14;
+                        int nameLength = name.IndexOf("Start Time") - nameStart;
+                        string scheduleName = name.Substring(nameStart, nameLength);
+                        scheduleName = scheduleName.Trim();
+                        pList.removeSchedule(scheduleName);
                     }
                 }
                 else
@@ -700,10 +700,10 @@ namespace MelneLio
                         // confirmation.
                         TreeNode parent = selectedNode.Parent;
                         string sname = parent.Text;
-                        int scheure = sname.IndexOf("Schedule Name:") + 14;
-                        int end = sname.IndexOf("Start Time") - scheure;
-                        string scheuleName = sname.Substring(scheure, end);
-                        scheuleName = scheuleName.Trim();
+                        int nameStart = sname.IndexOf("Schedule Name:") + 14;
+                        int nameLength = sname.IndexOf("Start Time") - nameStart;
+                        string scheduleName = sname.Substring(nameStart, nameLength);
+                        scheduleName = scheduleName.Trim();
 
                         selectedNode.Remove();
 
@@ -742,7 +742,7 @@ namespace MelneLio
                             fullname = fullname.Trim();
                         }
 
-                        pList.removeItem(scheuleName, fullname);
+                        pList.removeItem(scheduleName, fullname);
                     }
             }
         }
@@ -1034,11 +1034,11 @@ namespace MelneLio
 
                 if (level == 1)
                 {
-                    int scheure = name.IndexOf("Schedule Name:") + 14;
-                    int end = name.IndexOf("Start Time") - scheure;
-                    string scheuleName = name.Substring(scheure, end);
-                    scheuleName = scheuleName.Trim();
-                    Schedule schedule=pList.FindSchedule(scheuleName);
+                    int nameStart = name.IndexOf("Schedule Name:") + 14;
+                    int nameLength = name.IndexOf("Start Time") - nameStart;
+                    string scheduleName = name.Substring(nameStart, nameLength);
+                    scheduleName = scheduleName.Trim();
+                    Schedule schedule=pList.FindSchedule(scheduleName);
                     // The schedule's position is taken from the model, not the tree. The two agree
                     // only while every move goes through both.
                     int pos = pList.ScheduleList.IndexOf(schedule);
@@ -1089,10 +1089,10 @@ namespace MelneLio
                     {
                         // The item is found by file name in the schedule of its parent node.
                         string sname = selectedNode.Parent.Text;
-                        int scheure = sname.IndexOf("Schedule Name:") + 14;
-                        string scheuleName = sname.Substring(scheure, sname.IndexOf("Start Time") - scheure).Trim();
-                        Item item = pList.FindItem(scheuleName, fullname);
-                        Schedule schedule = pList.FindSchedule(scheuleName);
+                        int nameStart = sname.IndexOf("Schedule Name:") + 14;
+                        string scheduleName = sname.Substring(nameStart, sname.IndexOf("Start Time") - nameStart).Trim();
+                        Item item = pList.FindItem(scheduleName, fullname);
+                        Schedule schedule = pList.FindSchedule(scheduleName);
                         int pos = schedule.ItemList.IndexOf(item);
                         // if the pos==0, not move
                         if (pos > 0)
@@ -1114,11 +1114,11 @@ namespace MelneLio
 
                 if (level == 1)
                 {
-                    int scheure = name.IndexOf("Schedule Name:") + 14;
-                    int end = name.IndexOf("Start Time") - scheure;
-                    string scheuleName = name.Substring(scheure, end);
-                    scheuleName = scheuleName.Trim();
-                    Schedule schedule = pList.FindSchedule(scheuleName);
+                    int nameStart = name.IndexOf("Schedule Name:") + 14;
+                    int nameLength = name.IndexOf("Start Time") - nameStart;
+                    string scheduleName = name.Substring(nameStart, nameLength);
+                    scheduleName = scheduleName.Trim();
+                    Schedule schedule = pList.FindSchedule(scheduleName);
                     int pos = pList.ScheduleList.IndexOf(schedule);
 
                     // if pos <count, it can be move
@@ -1167,10 +1167,10 @@ namespace MelneLio
                     if (fullname != "")
                     {
                         string sname = selectedNode.Parent.Text;
-                        int scheure = sname.IndexOf("Schedule Name:") + 14;
-                        string scheuleName = sname.Substring(scheure, sname.IndexOf("Start Time") - scheure).Trim();
-                        Item item = pList.FindItem(scheuleName, fullname);
-                        Schedule schedule = pList.FindSchedule(scheuleName);
+                        int nameStart = sname.IndexOf("Schedule Name:") + 14;
+                        string scheduleName = sname.Substring(nameStart, sname.IndexOf("Start Time") - nameStart).Trim();
+                        Item item = pList.FindItem(scheduleName, fullname);
+                        Schedule schedule = pList.FindSchedule(scheduleName);
                         int pos = schedule.ItemList.IndexOf(item);
                         // if the pos is the last one, not move
                         if (pos < schedule.ItemList.Count-1)
