@@ -182,36 +182,35 @@ namespace MelneLio
                     string fullname = item.FileName;
 
                     XmlElement itemElement = xDoc.CreateElement("pi");
-                    XmlAttribute anameForPi = xDoc.CreateAttribute("name");
+                    XmlAttribute itemName = xDoc.CreateAttribute("name");
                     // The name is the file name up to its first dot, so "promo.v2.jpg" gives
                     // "promo". FileName must contain a dot: without one, IndexOf returns -1,
                     // Substring throws and no file is saved.
-                    anameForPi.InnerText = fullname.Substring(0, fullname.IndexOf("."));
-                    itemElement.Attributes.Append(anameForPi);
+                    itemName.InnerText = fullname.Substring(0, fullname.IndexOf("."));
+                    itemElement.Attributes.Append(itemName);
 
-                    XmlAttribute filenameElement = xDoc.CreateAttribute("file");
-                    filenameElement.InnerText = fullname;
-                    itemElement.Attributes.Append(filenameElement);
+                    XmlAttribute itemFile = xDoc.CreateAttribute("file");
+                    itemFile.InnerText = fullname;
+                    itemElement.Attributes.Append(itemFile);
                     // Types 1, 2 and 3 are picture, mp3 and video, as in the tree labels. An item
                     // of any other type gets no element, because the element is appended only
                     // inside these branches.
                     if (item.ItemType == 1)
                     {
-                        int displayType = item.ImageSwitchMode;
                         XmlAttribute interval = xDoc.CreateAttribute("interval");
                         interval.InnerText = Convert.ToString(item.Interval);
                         itemElement.Attributes.Append(interval);
 
                         XmlAttribute mode = xDoc.CreateAttribute("mode");
-                        mode.InnerText = Convert.ToString(displayType);
+                        mode.InnerText = Convert.ToString(item.ImageSwitchMode);
                         itemElement.Attributes.Append(mode);
                         scheduleElement.AppendChild(itemElement);
                     }
                     if (item.ItemType == 2)
                     {
-                        XmlAttribute volumeElement = xDoc.CreateAttribute("volume");
-                        volumeElement.InnerText = Convert.ToString(item.Volume);
-                        itemElement.Attributes.Append(volumeElement);
+                        XmlAttribute volume = xDoc.CreateAttribute("volume");
+                        volume.InnerText = Convert.ToString(item.Volume);
+                        itemElement.Attributes.Append(volume);
                         scheduleElement.AppendChild(itemElement);
                     }
                     if (item.ItemType == 3)
@@ -219,13 +218,13 @@ namespace MelneLio
                         // A repeat count of zero writes no "repeat" attribute.
                         if (item.Repeat != 0)
                         {
-                            XmlAttribute flashRepeatFTimes = xDoc.CreateAttribute("repeat");
-                            flashRepeatFTimes.InnerText = Convert.ToString(item.Repeat);
-                            itemElement.Attributes.Append(flashRepeatFTimes);
+                            XmlAttribute repeat = xDoc.CreateAttribute("repeat");
+                            repeat.InnerText = Convert.ToString(item.Repeat);
+                            itemElement.Attributes.Append(repeat);
                         }
-                        XmlAttribute volumeElement = xDoc.CreateAttribute("volume");
-                        volumeElement.InnerText = Convert.ToString(item.Volume);
-                        itemElement.Attributes.Append(volumeElement);
+                        XmlAttribute volume = xDoc.CreateAttribute("volume");
+                        volume.InnerText = Convert.ToString(item.Volume);
+                        itemElement.Attributes.Append(volume);
 
                         scheduleElement.AppendChild(itemElement);
                     }
@@ -256,39 +255,38 @@ namespace MelneLio
                 string fullname = item.FileName;
 
                 XmlElement itemElement = xDoc.CreateElement("pi");
-                XmlAttribute anameForPi = xDoc.CreateAttribute("name");
-                anameForPi.InnerText = fullname.Substring(0, fullname.IndexOf("."));
-                itemElement.Attributes.Append(anameForPi);
+                XmlAttribute itemName = xDoc.CreateAttribute("name");
+                itemName.InnerText = fullname.Substring(0, fullname.IndexOf("."));
+                itemElement.Attributes.Append(itemName);
 
-                XmlAttribute filenameElement = xDoc.CreateAttribute("file");
-                filenameElement.InnerText = fullname;
-                itemElement.Attributes.Append(filenameElement);
+                XmlAttribute itemFile = xDoc.CreateAttribute("file");
+                itemFile.InnerText = fullname;
+                itemElement.Attributes.Append(itemFile);
                 if (item.ItemType == 1)
                 {
-                    int displayType = item.ImageSwitchMode;
                     XmlAttribute interval = xDoc.CreateAttribute("interval");
                     interval.InnerText = Convert.ToString(item.Interval);
                     itemElement.Attributes.Append(interval);
 
                     XmlAttribute mode = xDoc.CreateAttribute("mode");
-                    mode.InnerText = Convert.ToString(displayType);
+                    mode.InnerText = Convert.ToString(item.ImageSwitchMode);
                     itemElement.Attributes.Append(mode);
                     scheduleElementDefault.AppendChild(itemElement);
                 }
                 if (item.ItemType == 2)
                 {
-                    XmlAttribute volumeElement = xDoc.CreateAttribute("volume");
-                    volumeElement.InnerText = Convert.ToString(item.Volume);
-                    itemElement.Attributes.Append(volumeElement);
+                    XmlAttribute volume = xDoc.CreateAttribute("volume");
+                    volume.InnerText = Convert.ToString(item.Volume);
+                    itemElement.Attributes.Append(volume);
                     scheduleElementDefault.AppendChild(itemElement);
                 }
                 // Unlike the schedule groups, video items in the Default group never get a
                 // "repeat" attribute.
                 if (item.ItemType == 3)
                 {                   
-                    XmlAttribute volumeElement = xDoc.CreateAttribute("volume");
-                    volumeElement.InnerText = Convert.ToString(item.Volume);
-                    itemElement.Attributes.Append(volumeElement);
+                    XmlAttribute volume = xDoc.CreateAttribute("volume");
+                    volume.InnerText = Convert.ToString(item.Volume);
+                    itemElement.Attributes.Append(volume);
 
                     scheduleElementDefault.AppendChild(itemElement);
                 }
