@@ -300,8 +300,8 @@ namespace MelneLio
 
         private void SaveToDisk_Click(object sender, EventArgs e)
         {
-            SaveToDisk saveTodisk = new SaveToDisk(this,pList);
-            saveTodisk.ShowDialog();
+            SaveToDisk saveToDisk = new SaveToDisk(this,pList);
+            saveToDisk.ShowDialog();
         }
 
         private void treeView1_DoubleClick(object sender, EventArgs e)
@@ -840,8 +840,8 @@ namespace MelneLio
 
         private void saveToDiskToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SaveToDisk saveTodisk = new SaveToDisk(this, pList);
-            saveTodisk.ShowDialog();
+            SaveToDisk saveToDisk = new SaveToDisk(this, pList);
+            saveToDisk.ShowDialog();
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
