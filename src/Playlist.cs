@@ -39,24 +39,6 @@ namespace MelneLio
         }
 
         /// <summary>
-        /// The first item with this file name in any schedule, or null.
-        /// </summary>
-        public Item FindItem(string fileName)
-        {
-            foreach (Schedule schedule in scheduleList)
-            {
-                foreach (Item item in schedule.ItemList)
-                {
-                    if (item.FileName == fileName)
-                    {
-                        return item;
-                    }
-                }
-            }
-            return null;
-        }
-
-        /// <summary>
         /// The first item with this file name in the named schedule, or null.
         /// </summary>
         public Item FindItem(string scheduleName, string fileName)

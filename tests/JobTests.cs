@@ -58,7 +58,7 @@ namespace MelneLio.Tests
             });
 
             Assert.AreEqual("Picture Name:promo.jpg  Interval:8s  Picture Switch Mode:2", ScheduleNode(0).Nodes[0].Text);
-            Item item = main.pList.FindItem("promo.jpg");
+            Item item = main.pList.FindItem("Morning", "promo.jpg");
             Assert.AreEqual(Media("promo.jpg"), item.FilePath);
             Assert.AreEqual("Morning", item.ScheduleName);
         }
@@ -77,7 +77,7 @@ namespace MelneLio.Tests
             });
 
             Assert.AreEqual("Mp3 Name:song.mp3  Volume:40", ScheduleNode(0).Nodes[0].Text);
-            Assert.AreEqual(2, main.pList.FindItem("song.mp3").ItemType);
+            Assert.AreEqual(2, main.pList.FindItem("Morning", "song.mp3").ItemType);
         }
 
         [Test]
@@ -94,7 +94,7 @@ namespace MelneLio.Tests
             });
 
             Assert.AreEqual("Video Name:clip.avi  Volume:70", ScheduleNode(0).Nodes[0].Text);
-            Assert.AreEqual(3, main.pList.FindItem("clip.avi").Repeat);
+            Assert.AreEqual(3, main.pList.FindItem("Morning", "clip.avi").Repeat);
         }
 
         [Test]
@@ -135,7 +135,7 @@ namespace MelneLio.Tests
                 Modal.Click(dialog, "btnOK");
             });
             Assert.AreEqual("Schedule Name:Evening  Start Time:08:00  End Time:22:00", ScheduleNode(0).Text);
-            Assert.AreEqual("Evening", main.pList.FindItem("promo.jpg").ScheduleName);
+            Assert.AreEqual("Evening", main.pList.FindItem("Evening", "promo.jpg").ScheduleName);
 
             Tree.SelectedNode = ScheduleNode(0).Nodes[0];
             Modal.Run(() => Modal.Click(main, "Edit"), dialog =>
@@ -169,7 +169,7 @@ namespace MelneLio.Tests
             Tree.SelectedNode = ScheduleNode(0).Nodes[0];
             Modal.Run(() => Modal.Click(main, "Delete"), Modal.Answer(DialogResult.Yes));
             Assert.AreEqual(0, ScheduleNode(0).Nodes.Count);
-            Assert.IsNull(main.pList.FindItem("song.mp3"));
+            Assert.IsNull(main.pList.FindItem("Morning", "song.mp3"));
 
             Tree.SelectedNode = ScheduleNode(0);
             Modal.Run(() => Modal.Click(main, "Delete"), Modal.Answer(DialogResult.Yes));
@@ -186,7 +186,7 @@ namespace MelneLio.Tests
             RightClick(ScheduleNode(0).Nodes[0]);
             MenuItem("deleteToolStripMenuItem").PerformClick();
             Assert.AreEqual(0, ScheduleNode(0).Nodes.Count);
-            Assert.IsNull(main.pList.FindItem("song.mp3"));
+            Assert.IsNull(main.pList.FindItem("Morning", "song.mp3"));
 
             RightClick(ScheduleNode(0));
             Modal.Run(() => MenuItem("deleteToolStripMenuItem1").PerformClick(), Modal.Answer(DialogResult.Yes));
